@@ -5,12 +5,12 @@ using UnityEngine;
 public partial class itemkontrol : MonoBehaviour
 {
     /// <summary>
-    /// Serialized on a MonoBehaviour, so each field can be set in the Inspector and the scene value
-    /// overrides these initializers; default(Vector2) starts it at the origin.
+    /// Serialized on a MonoBehaviour, so each field can be set in the Inspector; unset, it starts
+    /// at the origin.
     /// </summary>
-    public Vector2 dokunusyeri = default(Vector2);
+    public Vector2 dokunusyeri;
 
-    public Vector2 ilknokta = default(Vector2);
+    public Vector2 ilknokta;
 
     public GameObject silahbagla;
 
