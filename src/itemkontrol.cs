@@ -51,7 +51,7 @@ public partial class itemkontrol : MonoBehaviour
     public GameObject baglamodayirici;
 
     /// <summary>
-    /// Defaults to zero until assigned; the shown code sets no range for it.
+    /// Defaults to zero until assigned; nothing here sets a range for it.
     /// </summary>
     public int sayisi;
 
